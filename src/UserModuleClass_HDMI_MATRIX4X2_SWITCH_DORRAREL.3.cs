@@ -5,35 +5,6 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
 {
     public partial class UserModuleClass_HDMI_MATRIX4X2_SWITCH_DORRAREL : Crestron.Logos.SplusObjects.SplusObject
     {
-        InOutArray<Crestron.Logos.SplusObjects.AnalogOutput> OUTPUT_RESOLUTION_FB;
-        InOutArray<Crestron.Logos.SplusObjects.AnalogOutput> OUTPUT_HDCP_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> OUTPUT_VKA_BLACK_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> OUTPUT_VKA_BLUE_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> OUTPUT_ITC_VIDEO_MODE_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> OUTPUT_ITC_PC_MODE_FB;
-        InOutArray<Crestron.Logos.SplusObjects.AnalogOutput> OUTPUT_AUDIO_SELECT_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> OUTPUT_AUDIO_MUTE_ON_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> OUTPUT_AUDIO_MUTE_OFF_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> OUTPUT_AUTO_SWITCH_ENABLE_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> OUTPUT_AUTO_SWITCH_DISABLE_FB;
-        InOutArray<Crestron.Logos.SplusObjects.AnalogOutput> OUTPUT_SINGLESCREEN_VIDEO_SELECT_FB;
-        InOutArray<Crestron.Logos.SplusObjects.AnalogOutput> OUTPUT_MULTIVIEW_FB;
-        InOutArray<Crestron.Logos.SplusObjects.AnalogOutput> SET_PIP_MODE_POS_FB;
-        InOutArray<Crestron.Logos.SplusObjects.AnalogOutput> SET_PIP_MODE_SIZE_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_PBP_MODE_DISPLAYMODE1_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_PBP_MODE_DISPLAYMODE2_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_PBP_MODE_ASPECT_MODE1_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_PBP_MODE_ASPECT_MODE2_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_TRIPLE_MODE_DISPLAYMODE1_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_TRIPLE_MODE_DISPLAYMODE2_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_TRIPLE_MODE_ASPECT_MODE1_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_TRIPLE_MODE_ASPECT_MODE2_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_QUAD_MODE_DISPLAYMODE1_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_QUAD_MODE_DISPLAYMODE2_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_QUAD_MODE_ASPECT_MODE1_FB;
-        InOutArray<Crestron.Logos.SplusObjects.DigitalOutput> SET_QUAD_MODE_ASPECT_MODE2_FB;
-        UShortParameter DEBUGMODE;
-        CrestronString [] RESOLUTIONNAME;
         /// <summary>
         /// Clears the layout feedback of every screen mode except MODE, on both outputs at once, so
         /// that only the indicators of the layout now in use stay set. Each case leaves its own

@@ -368,5 +368,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
         /// _SplusNVRAM holds this module's instance of its nested SplusNVRAM type.
         /// </summary>
         private UserModuleClass_HDMI_MATRIX4X2_SWITCH_DORRAREL.SplusNVRAM _SplusNVRAM;
+        
+        public class SplusNVRAM : Crestron.Logos.SplusObjects.SplusStructureBase
+        {
+            public SplusNVRAM( Crestron.Logos.SplusObjects.SplusObject __caller__ ) : base( __caller__ ) {}
+        }
     }
 }
