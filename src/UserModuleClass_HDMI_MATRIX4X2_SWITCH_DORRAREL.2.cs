@@ -78,10 +78,9 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                 } 
             
             __context__.SourceCodeLine = 208;
-            // The -1 is cast to ushort, so the failure value is 65535. That value is nonzero as
-            // well, so callers must compare the result with 1 rather than treat it as a plain true
-            // or false flag.
-            return (ushort)( Functions.ToInteger( -( 1 ) )) ; 
+            // The failure value is 0, so callers can test the result as a plain true or false
+            // flag.
+            return (ushort)( 0 ) ; 
             } 
         
         
@@ -115,9 +114,8 @@ private ushort ISVALIDRANGE2 ( SplusExecutionContext __context__, ushort INDEX ,
             } 
         
         __context__.SourceCodeLine = 217;
-        // As in ISVALIDRANGE, the failure value is 65535 after the cast, and callers must test for
-        // equality with 1.
-        return (ushort)( Functions.ToInteger( -( 1 ) )) ; 
+        // As in ISVALIDRANGE, the failure value is 0.
+        return (ushort)( 0 ) ; 
         } 
     
     

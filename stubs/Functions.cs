@@ -21,11 +21,6 @@ namespace Crestron.Logos.SplusLibrary
             return value == 0 ? 1 : 0;
         }
 
-        public static int ToInteger( int value )
-        {
-            return value;
-        }
-
         /// <summary>
         /// The 1-based position of the first occurrence of match in source, or 0.
         /// </summary>
