@@ -965,6 +965,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                     
                     }
                 
+                __context__.SourceCodeLine = 961;
+                // Only the new layout's feedback stays set on both outputs.
+                SETMULTIVIEWFEEDBACKCLEAR (  __context__ , (ushort)( OUTPUT_MULTIVIEW_FB[ OUTPUT_WINDOW ] .Value )) ; 
+                
                 } 
             
             else 
