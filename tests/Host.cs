@@ -42,14 +42,18 @@ namespace ModuleTests
             Signal<BufferInput>( "FROM_DEVICE" ).Receive( text );
         }
 
-        public ushort Analog( string name, int index )
+        /// <summary>
+        /// The value of a feedback output, or of element index of an output array.
+        /// </summary>
+        public int Feedback( string name, int index = 0 )
         {
-            return Signal<InOutArray<AnalogOutput>>( name )[ index ].Value;
-        }
-
-        public int Digital( string name, int index = 0 )
-        {
-            return index == 0 ? Signal<DigitalOutput>( name ).Value : Signal<InOutArray<DigitalOutput>>( name )[ index ].Value;
+            switch ( Signal<object>( name ) )
+            {
+                case DigitalOutput output: return output.Value;
+                case AnalogOutput output: return output.Value;
+                case InOutArray<DigitalOutput> outputs: return outputs[ index ].Value;
+                default: return Signal<InOutArray<AnalogOutput>>( name )[ index ].Value;
+            }
         }
     }
 }
