@@ -38,10 +38,7 @@ public static class Program
             case StringOutput output:
                 output.Changed += text => Console.WriteLine( name + ": " + text.Replace( "\r", "\\r" ).Replace( "\n", "\\n" ) );
                 break;
-            case DigitalOutput output:
-                output.Changed += value => Console.WriteLine( name + " = " + value );
-                break;
-            case AnalogOutput output:
+            case FeedbackOutput output:
                 output.Changed += value => Console.WriteLine( name + " = " + value );
                 break;
             case InOutArray<DigitalOutput> outputs:

@@ -127,11 +127,25 @@ namespace Crestron.Logos.SplusObjects
         }
     }
 
-    public class DigitalOutput
+    /// <summary>
+    /// A feedback output: reports each new value through Changed.
+    /// </summary>
+    public abstract class FeedbackOutput
     {
-        private int value;
+        protected int level;
         public event System.Action<string> Changed;
 
+        protected void Update( int value )
+        {
+            if ( level == value )
+                return;
+            level = value;
+            Changed?.Invoke( value.ToString() );
+        }
+    }
+
+    public class DigitalOutput : FeedbackOutput
+    {
         public DigitalOutput( uint join, SplusObject owner )
         {
         }
@@ -141,37 +155,21 @@ namespace Crestron.Logos.SplusObjects
         /// </summary>
         public int Value
         {
-            get { return value; }
-            set
-            {
-                int level = value != 0 ? 1 : 0;
-                if ( this.value == level )
-                    return;
-                this.value = level;
-                Changed?.Invoke( level.ToString() );
-            }
+            get { return level; }
+            set { Update( value != 0 ? 1 : 0 ); }
         }
     }
 
-    public class AnalogOutput
+    public class AnalogOutput : FeedbackOutput
     {
-        private ushort value;
-        public event System.Action<string> Changed;
-
         public AnalogOutput( uint join, SplusObject owner )
         {
         }
 
         public ushort Value
         {
-            get { return value; }
-            set
-            {
-                if ( this.value == value )
-                    return;
-                this.value = value;
-                Changed?.Invoke( value.ToString() );
-            }
+            get { return (ushort)level; }
+            set { Update( value ); }
         }
     }
 
