@@ -230,10 +230,10 @@ try
         } 
     
     __context__.SourceCodeLine = 1604;
-    // Any text still left after the loop has no CR LF and is discarded, not kept for the next
-    // chunk. A line split across two arrivals is therefore lost, and only its tail, joined to
-    // later text, may still be parsed.
-    if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Length( FROM_DEVICE ) > 0 ))  ) ) 
+    // Any text still left after the loop has no CR LF yet and stays for the next chunk, so a line
+    // split across two arrivals is parsed whole. Only a full buffer (FROM_DEVICE holds 4096
+    // characters) with no CR LF in it is discarded, since no later chunk could complete it.
+    if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Length( FROM_DEVICE ) >= 4096 ))  ) ) 
         { 
         __context__.SourceCodeLine = 1606;
         Functions.ClearBuffer ( FROM_DEVICE ) ; 

@@ -47,14 +47,23 @@ namespace ModuleTests
         }
 
         [Fact]
-        public void EveryWholeReplyOfAChunkIsReadAndItsUnterminatedTailDropped()
+        public void EveryWholeReplyOfAChunkIsReadAndItsUnterminatedTailWaitsForTheRest()
         {
             Host host = new Host();
             host.Receive( "beep on\r\n2 itc: pc mode\r\n1 audio: hdmi 4" );
             host.Receive( "\r\n" );
             Assert.Equal( 1, host.Feedback( "BEEP_ON_FB" ) );
             Assert.Equal( 1, host.Feedback( "OUTPUT_ITC_PC_MODE_FB", 2 ) );
-            Assert.Equal( 0, host.Feedback( "OUTPUT_AUDIO_SELECT_FB", 1 ) );
+            Assert.Equal( 4, host.Feedback( "OUTPUT_AUDIO_SELECT_FB", 1 ) );
+        }
+
+        [Fact]
+        public void AFullBufferWithNoLineEndIsDroppedSoLaterRepliesAreRead()
+        {
+            Host host = new Host();
+            host.Receive( new string( 'x', 4096 ) );
+            host.Receive( "beep on\r\n" );
+            Assert.Equal( 1, host.Feedback( "BEEP_ON_FB" ) );
         }
 
         [Fact]
