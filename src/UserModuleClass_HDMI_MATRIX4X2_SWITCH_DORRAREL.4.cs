@@ -849,11 +849,11 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                     { 
                     __context__.SourceCodeLine = 914;
                     // Mid starts at the keyword and runs to the end of the reply (Length -
-                    // POS_ENABLE characters, which drops the last one). Atoi then takes the first
-                    // digits after "audio:". Example: "1 audio: hdmi 4" gives a position of 3, Mid
-                    // returns "audio: hdmi " plus the following characters, and the result is 4
-                    // provided the digit is not the final character.
-                    OUTPUT_AUDIO_SELECT_FB [ OUTPUT_WINDOW]  .Value = (ushort) ( Crestron.Logos.SplusLibrary.Functions.Atoi( Crestron.Logos.SplusLibrary.Functions.Mid( DATA, (int)( POS_ENABLE ) , (int)( (Crestron.Logos.SplusLibrary.Functions.Length( DATA ) - POS_ENABLE) ) ) ) ) ; 
+                    // POS_ENABLE + 1 characters). Atoi then takes the first digits after
+                    // "audio:". Example: "1 audio: hdmi 4" gives a position of 3, Mid returns
+                    // "audio: hdmi 4", and the result is 4, even when the digit is the final
+                    // character.
+                    OUTPUT_AUDIO_SELECT_FB [ OUTPUT_WINDOW]  .Value = (ushort) ( Crestron.Logos.SplusLibrary.Functions.Atoi( Crestron.Logos.SplusLibrary.Functions.Mid( DATA, (int)( POS_ENABLE ) , (int)( ((Crestron.Logos.SplusLibrary.Functions.Length( DATA ) - POS_ENABLE) + 1) ) ) ) ) ; 
                     } 
                 
                 } 
