@@ -467,8 +467,8 @@ object OUTPUT2_WINDOW_SOURCE_SELECT_OnChange_42(object __EventInfo__)
 }
 
 /// <summary>
-/// Border colour for a window on output 1. The value is checked against 9 and sent unchanged. No
-/// matching handler for output 2 is defined here.
+/// Border colour for a window on output 1. The value is checked against 9 and sent unchanged. The
+/// matching handler for output 2, OUTPUT2_WINDOW_BORDER_COLOR_OnChange_44, opens ChangeHandlersAndMain.
 /// </summary>
 object OUTPUT1_WINDOW_BORDER_COLOR_OnChange_43(object __EventInfo__)
 {
