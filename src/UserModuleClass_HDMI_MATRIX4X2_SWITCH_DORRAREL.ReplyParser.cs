@@ -12,8 +12,6 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
         /// several keywords can update several groups at once.
         /// </summary>
         private void ANALYSISDATA(Crestron.Logos.SplusObjects.SplusExecutionContext __context__, Crestron.Logos.SplusObjects.CrestronString DATA) {
-            Crestron.Logos.SplusObjects.CrestronString TEMP;
-            TEMP  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 100, this );
             
             // POS_ENABLE is reused throughout. It holds a 0/1 flag in the auto switch branch and a
             // Find position in every later section, so each section must assign it before reading
