@@ -18,7 +18,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             // it.
             ushort POS_ENABLE = 0;
             ushort WINDOW = 0;
-            ushort w = 0;
+            ushort BORDER_VALUE = 0;
             // OUTPUT_WINDOW holds the output number taken from the digits in front of a keyword.
             // It is used directly as the index into the per-output feedback arrays. Atoi yields 0
             // when no digit is found, so such a reply writes to element 0.
@@ -363,7 +363,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                 // The code defaults to 5, which is the same value yellow produces,
                                 // so a color name that none of the tests below recognises is
                                 // reported as 5.
-                                w = (ushort) ( 5 ) ; 
+                                BORDER_VALUE = (ushort) ( 5 ) ; 
                                 __context__.SourceCodeLine = 758;
                                 // Colors are tested in a fixed order and the first hit wins. Each
                                 // name is matched anywhere in the reply, so the order decides the
@@ -373,7 +373,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                 if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Find( "black" , DATA ) > 0 ))  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 759;
-                                    w = (ushort) ( 1 ) ; 
+                                    BORDER_VALUE = (ushort) ( 1 ) ; 
                                     } 
                                 
                                 else 
@@ -382,7 +382,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                     if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Find( "red" , DATA ) > 0 ))  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 761;
-                                        w = (ushort) ( 2 ) ; 
+                                        BORDER_VALUE = (ushort) ( 2 ) ; 
                                         } 
                                     
                                     else 
@@ -391,7 +391,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                         if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Find( "green" , DATA ) > 0 ))  ) ) 
                                             { 
                                             __context__.SourceCodeLine = 763;
-                                            w = (ushort) ( 3 ) ; 
+                                            BORDER_VALUE = (ushort) ( 3 ) ; 
                                             } 
                                         
                                         else 
@@ -400,7 +400,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                             if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Find( "blue" , DATA ) > 0 ))  ) ) 
                                                 { 
                                                 __context__.SourceCodeLine = 765;
-                                                w = (ushort) ( 4 ) ; 
+                                                BORDER_VALUE = (ushort) ( 4 ) ; 
                                                 } 
                                             
                                             else 
@@ -409,7 +409,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                 if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Find( "yellow" , DATA ) > 0 ))  ) ) 
                                                     { 
                                                     __context__.SourceCodeLine = 767;
-                                                    w = (ushort) ( 5 ) ; 
+                                                    BORDER_VALUE = (ushort) ( 5 ) ; 
                                                     } 
                                                 
                                                 else 
@@ -418,7 +418,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                     if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Find( "magenta" , DATA ) > 0 ))  ) ) 
                                                         { 
                                                         __context__.SourceCodeLine = 769;
-                                                        w = (ushort) ( 6 ) ; 
+                                                        BORDER_VALUE = (ushort) ( 6 ) ; 
                                                         } 
                                                     
                                                     else 
@@ -427,7 +427,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                         if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Find( "cyan" , DATA ) > 0 ))  ) ) 
                                                             { 
                                                             __context__.SourceCodeLine = 771;
-                                                            w = (ushort) ( 7 ) ; 
+                                                            BORDER_VALUE = (ushort) ( 7 ) ; 
                                                             } 
                                                         
                                                         else 
@@ -436,7 +436,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                             if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Find( "white" , DATA ) > 0 ))  ) ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 773;
-                                                                w = (ushort) ( 8 ) ; 
+                                                                BORDER_VALUE = (ushort) ( 8 ) ; 
                                                                 } 
                                                             
                                                             else 
@@ -445,7 +445,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                                 if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Find( "gray" , DATA ) > 0 ))  ) ) 
                                                                     {
                                                                     __context__.SourceCodeLine = 775;
-                                                                    w = (ushort) ( 9 ) ; 
+                                                                    BORDER_VALUE = (ushort) ( 9 ) ; 
                                                                     }
                                                                 
                                                                 }
@@ -474,7 +474,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                     if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 1 ))  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 779;
-                                        PIP_OUTPUT1_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( w ) ; 
+                                        PIP_OUTPUT1_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( BORDER_VALUE ) ; 
                                         } 
                                     
                                     else 
@@ -483,7 +483,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                         if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 2 ))  ) ) 
                                             {
                                             __context__.SourceCodeLine = 781;
-                                            PIP_OUTPUT2_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( w ) ; 
+                                            PIP_OUTPUT2_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( BORDER_VALUE ) ; 
                                             }
                                         
                                         }
@@ -499,7 +499,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                         if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 1 ))  ) ) 
                                             { 
                                             __context__.SourceCodeLine = 786;
-                                            PBP_OUTPUT1_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( w ) ; 
+                                            PBP_OUTPUT1_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( BORDER_VALUE ) ; 
                                             } 
                                         
                                         else 
@@ -508,7 +508,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                             if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 2 ))  ) ) 
                                                 {
                                                 __context__.SourceCodeLine = 788;
-                                                PBP_OUTPUT2_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( w ) ; 
+                                                PBP_OUTPUT2_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( BORDER_VALUE ) ; 
                                                 }
                                             
                                             }
@@ -524,7 +524,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                             if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 1 ))  ) ) 
                                                 { 
                                                 __context__.SourceCodeLine = 793;
-                                                TRIPLE_OUTPUT1_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( w ) ; 
+                                                TRIPLE_OUTPUT1_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( BORDER_VALUE ) ; 
                                                 } 
                                             
                                             else 
@@ -533,7 +533,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                 if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 2 ))  ) ) 
                                                     {
                                                     __context__.SourceCodeLine = 795;
-                                                    TRIPLE_OUTPUT2_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( w ) ; 
+                                                    TRIPLE_OUTPUT2_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( BORDER_VALUE ) ; 
                                                     }
                                                 
                                                 }
@@ -549,7 +549,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                 if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 1 ))  ) ) 
                                                     { 
                                                     __context__.SourceCodeLine = 800;
-                                                    QUAD_OUTPUT1_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( w ) ; 
+                                                    QUAD_OUTPUT1_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( BORDER_VALUE ) ; 
                                                     } 
                                                 
                                                 else 
@@ -558,7 +558,7 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                     if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 2 ))  ) ) 
                                                         {
                                                         __context__.SourceCodeLine = 802;
-                                                        QUAD_OUTPUT2_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( w ) ; 
+                                                        QUAD_OUTPUT2_WINDOW_BORDER_COLOR [ WINDOW]  .Value = (ushort) ( BORDER_VALUE ) ; 
                                                         }
                                                     
                                                     }
@@ -576,12 +576,12 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                             else 
                                 {
                                 __context__.SourceCodeLine = 808;
-                                // w stores the position of "on" rather than a 0/1 flag. Any
-                                // occurrence of those two letters anywhere in the reply counts, so
-                                // the on feedback receives a nonzero position value. Not(w) yields
-                                // 1 only when "on" is absent, which is how "off" replies are
-                                // detected.
-                                w = (ushort) ( Crestron.Logos.SplusLibrary.Functions.Find( "on" , DATA ) ) ; 
+                                // BORDER_VALUE stores the position of "on" rather than a 0/1
+                                // flag. Any occurrence of those two letters anywhere in the reply
+                                // counts, so the on feedback receives a nonzero position value.
+                                // Not(BORDER_VALUE) yields 1 only when "on" is absent, which is
+                                // how "off" replies are detected.
+                                BORDER_VALUE = (ushort) ( Crestron.Logos.SplusLibrary.Functions.Find( "on" , DATA ) ) ; 
                                 __context__.SourceCodeLine = 809;
                                 // Border on/off pairs are written to the arrays for the current
                                 // layout. When the layout is single screen or unset, the reply is
@@ -594,9 +594,9 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                         __context__.SourceCodeLine = 811;
                                         // The raw position is cast to int and stored, so the "on"
                                         // value is the Find position (for example 12), not 1.
-                                        PIP_OUTPUT1_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( w ) ; 
+                                        PIP_OUTPUT1_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( BORDER_VALUE ) ; 
                                         __context__.SourceCodeLine = 812;
-                                        PIP_OUTPUT1_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( w ) ) ; 
+                                        PIP_OUTPUT1_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( BORDER_VALUE ) ) ; 
                                         } 
                                     
                                     else 
@@ -605,9 +605,9 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                         if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 2 ))  ) ) 
                                             {
                                             __context__.SourceCodeLine = 814;
-                                            PIP_OUTPUT2_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( w ) ; 
+                                            PIP_OUTPUT2_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( BORDER_VALUE ) ; 
                                             __context__.SourceCodeLine = 815;
-                                            PIP_OUTPUT2_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( w ) ) ; 
+                                            PIP_OUTPUT2_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( BORDER_VALUE ) ) ; 
                                             }
                                         
                                         }
@@ -623,9 +623,9 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                         if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 1 ))  ) ) 
                                             { 
                                             __context__.SourceCodeLine = 821;
-                                            PBP_OUTPUT1_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( w ) ; 
+                                            PBP_OUTPUT1_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( BORDER_VALUE ) ; 
                                             __context__.SourceCodeLine = 822;
-                                            PBP_OUTPUT1_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( w ) ) ; 
+                                            PBP_OUTPUT1_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( BORDER_VALUE ) ) ; 
                                             } 
                                         
                                         else 
@@ -634,9 +634,9 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                             if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 2 ))  ) ) 
                                                 {
                                                 __context__.SourceCodeLine = 824;
-                                                PBP_OUTPUT2_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( w ) ; 
+                                                PBP_OUTPUT2_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( BORDER_VALUE ) ; 
                                                 __context__.SourceCodeLine = 825;
-                                                PBP_OUTPUT2_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( w ) ) ; 
+                                                PBP_OUTPUT2_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( BORDER_VALUE ) ) ; 
                                                 }
                                             
                                             }
@@ -652,9 +652,9 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                             if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 1 ))  ) ) 
                                                 { 
                                                 __context__.SourceCodeLine = 831;
-                                                TRIPLE_OUTPUT1_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( w ) ; 
+                                                TRIPLE_OUTPUT1_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( BORDER_VALUE ) ; 
                                                 __context__.SourceCodeLine = 832;
-                                                TRIPLE_OUTPUT1_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( w ) ) ; 
+                                                TRIPLE_OUTPUT1_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( BORDER_VALUE ) ) ; 
                                                 } 
                                             
                                             else 
@@ -663,9 +663,9 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                 if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 2 ))  ) ) 
                                                     {
                                                     __context__.SourceCodeLine = 834;
-                                                    TRIPLE_OUTPUT2_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( w ) ; 
+                                                    TRIPLE_OUTPUT2_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( BORDER_VALUE ) ; 
                                                     __context__.SourceCodeLine = 835;
-                                                    TRIPLE_OUTPUT2_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( w ) ) ; 
+                                                    TRIPLE_OUTPUT2_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( BORDER_VALUE ) ) ; 
                                                     }
                                                 
                                                 }
@@ -681,9 +681,9 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                 if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 1 ))  ) ) 
                                                     { 
                                                     __context__.SourceCodeLine = 841;
-                                                    QUAD_OUTPUT1_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( w ) ; 
+                                                    QUAD_OUTPUT1_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( BORDER_VALUE ) ; 
                                                     __context__.SourceCodeLine = 842;
-                                                    QUAD_OUTPUT1_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( w ) ) ; 
+                                                    QUAD_OUTPUT1_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( BORDER_VALUE ) ) ; 
                                                     } 
                                                 
                                                 else 
@@ -692,9 +692,9 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                                                     if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt( OUTPUT_WINDOW == 2 ))  ) ) 
                                                         {
                                                         __context__.SourceCodeLine = 844;
-                                                        QUAD_OUTPUT2_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( w ) ; 
+                                                        QUAD_OUTPUT2_WINDOW_BORDER_ON [ WINDOW]  .Value = (int) ( BORDER_VALUE ) ; 
                                                         __context__.SourceCodeLine = 845;
-                                                        QUAD_OUTPUT2_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( w ) ) ; 
+                                                        QUAD_OUTPUT2_WINDOW_BORDER_OFF [ WINDOW]  .Value = (int) ( Crestron.Logos.SplusLibrary.Functions.Not( BORDER_VALUE ) ) ; 
                                                         }
                                                     
                                                     }
