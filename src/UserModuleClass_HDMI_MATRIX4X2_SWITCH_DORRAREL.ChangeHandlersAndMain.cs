@@ -12,8 +12,8 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
         try
         {
             Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            Crestron.Logos.SplusObjects.CrestronString VTX__DOLLAR__;
-            VTX__DOLLAR__  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 100, this );
+            Crestron.Logos.SplusObjects.CrestronString TEMP_CMD;
+            TEMP_CMD  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 100, this );
             
             
             __context__.SourceCodeLine = 1524;
@@ -25,9 +25,9 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                 // The index of the array element that changed is sent as the window number, so
                 // input slot N always drives window N of output 2. With slot 3 set to 7 the
                 // command is "s output 2 window 3 border color 7".
-                VTX__DOLLAR__  .UpdateValue ( "s output 2 window " + Functions.ItoA( (int)( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ) + " border color " + Functions.ItoA( (int)( OUTPUT2_WINDOW_BORDER_COLOR[ Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ].UshortValue ) )  ) ; 
+                TEMP_CMD  .UpdateValue ( "s output 2 window " + Functions.ItoA( (int)( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ) + " border color " + Functions.ItoA( (int)( OUTPUT2_WINDOW_BORDER_COLOR[ Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ].UshortValue ) )  ) ; 
                 __context__.SourceCodeLine = 1527;
-                 SENDCMD (  __context__  , VTX__DOLLAR__) ; 
+                 SENDCMD (  __context__  , TEMP_CMD) ; 
                 } 
             
             
@@ -141,8 +141,8 @@ Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos
 try
 {
     Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-    Crestron.Logos.SplusObjects.CrestronString VTX__DOLLAR__;
-    VTX__DOLLAR__  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 100, this );
+    Crestron.Logos.SplusObjects.CrestronString TEMP_CMD;
+    TEMP_CMD  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 100, this );
     
     
     __context__.SourceCodeLine = 1570;
@@ -153,9 +153,9 @@ try
         // The changed array index becomes the output number, so each slot of SET_PIP_MODE_POS
         // addresses its own output. With slot 1 set to 2 the command is "s output 1 PIP position
         // 2".
-        VTX__DOLLAR__  .UpdateValue ( "s output " + Functions.ItoA( (int)( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ) + " PIP position " + Functions.ItoA( (int)( SET_PIP_MODE_POS[ Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ].UshortValue ) )  ) ; 
+        TEMP_CMD  .UpdateValue ( "s output " + Functions.ItoA( (int)( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ) + " PIP position " + Functions.ItoA( (int)( SET_PIP_MODE_POS[ Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ].UshortValue ) )  ) ; 
         __context__.SourceCodeLine = 1573;
-         SENDCMD (  __context__  , VTX__DOLLAR__) ; 
+         SENDCMD (  __context__  , TEMP_CMD) ; 
         } 
     
     
@@ -172,8 +172,8 @@ Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos
 try
 {
     Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-    Crestron.Logos.SplusObjects.CrestronString VTX__DOLLAR__;
-    VTX__DOLLAR__  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 100, this );
+    Crestron.Logos.SplusObjects.CrestronString TEMP_CMD;
+    TEMP_CMD  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 100, this );
     
     
     __context__.SourceCodeLine = 1580;
@@ -183,9 +183,9 @@ try
         __context__.SourceCodeLine = 1582;
         // As with the position, the changed slot gives the output number. With slot 2 set to 4 the
         // command is "s output 2 PIP size 4".
-        VTX__DOLLAR__  .UpdateValue ( "s output " + Functions.ItoA( (int)( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ) + " PIP size " + Functions.ItoA( (int)( SET_PIP_MODE_SIZE[ Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ].UshortValue ) )  ) ; 
+        TEMP_CMD  .UpdateValue ( "s output " + Functions.ItoA( (int)( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ) + " PIP size " + Functions.ItoA( (int)( SET_PIP_MODE_SIZE[ Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ].UshortValue ) )  ) ; 
         __context__.SourceCodeLine = 1583;
-         SENDCMD (  __context__  , VTX__DOLLAR__) ; 
+         SENDCMD (  __context__  , TEMP_CMD) ; 
         } 
     
     

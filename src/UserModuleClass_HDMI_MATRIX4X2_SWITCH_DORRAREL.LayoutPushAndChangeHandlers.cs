@@ -21,12 +21,12 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                 // Every handler starts its execution context before touching any signals, and ends
                 // it in the finally block. Keep that pairing in any new handler.
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
+                CrestronString TEMP_CMD;
                 ushort __pip_right__ = 0;
                 ushort __pip_bottom__ = 0;
                 // The command buffer holds 100 characters. The longest command built here stays
                 // well under that, but longer text added to a command must still fit.
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
                 // Both sums are cut to ushort before the 101 check. The four arrays are read at
                 // the same index, so the geometry always comes from the output whose input
                 // changed.
@@ -41,8 +41,8 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                     // The fields go out in the order horizontal start, horizontal size, vertical
                     // start, vertical size. This differs from the order the edges are checked in
                     // above, so keep it if fields are added.
-                    @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " PIP " + Functions.ItoA (  (int) ( PIPHSTART[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] ) ) + " " + Functions.ItoA (  (int) ( PIPHSIZE[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] ) ) + " " + Functions.ItoA (  (int) ( PIPVSTART[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] ) ) + " " + Functions.ItoA (  (int) ( PIPVSIZE[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] ) )  ) ;
-                    SENDCMD( __context__, @__str__) ; 
+                    TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " PIP " + Functions.ItoA (  (int) ( PIPHSTART[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] ) ) + " " + Functions.ItoA (  (int) ( PIPHSIZE[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] ) ) + " " + Functions.ItoA (  (int) ( PIPVSTART[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] ) ) + " " + Functions.ItoA (  (int) ( PIPVSIZE[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] ) )  ) ;
+                    SENDCMD( __context__, TEMP_CMD) ; 
                     }
                 
                 
@@ -65,12 +65,12 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
                 // Mode 1 and mode 2 differ only in the trailing digit. The same text shape is used
                 // for triple and quad layouts further down.
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " PBP mode 1"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " PBP mode 1"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -85,10 +85,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " PBP mode 2"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " PBP mode 2"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -103,10 +103,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " PBP aspect 1"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " PBP aspect 1"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -121,10 +121,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " PBP aspect 2"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " PBP aspect 2"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -139,10 +139,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " triple mode 1"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " triple mode 1"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -157,10 +157,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " triple mode 2"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " triple mode 2"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -175,10 +175,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " triple aspect 1"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " triple aspect 1"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -193,10 +193,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " triple aspect 2"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " triple aspect 2"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -211,10 +211,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " quad mode 1"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " quad mode 1"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -229,10 +229,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " quad mode 2"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " quad mode 2"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -247,10 +247,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " quad aspect 1"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " quad aspect 1"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -265,10 +265,10 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " quad aspect 2"  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " quad aspect 2"  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 
                 
             }
@@ -287,8 +287,8 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                CrestronString @__str__;
-                @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+                CrestronString TEMP_CMD;
+                TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
                 // Each level handler reads the changed element once for the check and again for
                 // the text. The value is therefore taken from the signal as it stands at each
                 // read.
@@ -296,8 +296,8 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
                     {
                     // The resolution number is passed through unchanged, so the device's own
                     // numbering applies.
-                    @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " res " + Functions.ItoA (  (int) ( OUTPUT_RESOLUTION[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
-                    SENDCMD( __context__, @__str__) ; 
+                    TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " res " + Functions.ItoA (  (int) ( OUTPUT_RESOLUTION[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
+                    SENDCMD( __context__, TEMP_CMD) ; 
                     }
                 
                 
@@ -317,12 +317,12 @@ namespace UserModule_HDMI_MATRIX4X2_SWITCH_DORRAREL
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            CrestronString @__str__;
-            @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+            CrestronString TEMP_CMD;
+            TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
             if (Functions.TestForTrue(ISVALIDRANGE( __context__, OUTPUT_HDCP[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue, (ushort)3)))
                 {
-                @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " hdcp " + Functions.ItoA (  (int) ( OUTPUT_HDCP[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
-                SENDCMD( __context__, @__str__) ; 
+                TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " hdcp " + Functions.ItoA (  (int) ( OUTPUT_HDCP[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
+                SENDCMD( __context__, TEMP_CMD) ; 
                 }
             
             
@@ -343,14 +343,14 @@ object OUTPUT_AUDIO_SELECT_OnChange_38(object __EventInfo__)
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-        CrestronString @__str__;
-        @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+        CrestronString TEMP_CMD;
+        TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
         // The bound 4 matches the four inputs. The result of ISVALIDRANGE2 decides on its own
         // whether the audio command is sent.
         if (Functions.TestForTrue(ISVALIDRANGE2( __context__, OUTPUT_AUDIO_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue, (ushort)4)))
             {
-            @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " audio " + Functions.ItoA (  (int) ( OUTPUT_AUDIO_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
-            SENDCMD( __context__, @__str__) ; 
+            TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " audio " + Functions.ItoA (  (int) ( OUTPUT_AUDIO_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
+            SENDCMD( __context__, TEMP_CMD) ; 
             }
         
         
@@ -371,12 +371,12 @@ object OUTPUT_SINGLESCREEN_VIDEO_SELECT_OnChange_39(object __EventInfo__)
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-        CrestronString @__str__;
-        @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+        CrestronString TEMP_CMD;
+        TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
         if (Functions.TestForTrue(ISVALIDRANGE( __context__, OUTPUT_SINGLESCREEN_VIDEO_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue, (ushort)4)))
             {
-            @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " in source " + Functions.ItoA (  (int) ( OUTPUT_SINGLESCREEN_VIDEO_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
-            SENDCMD( __context__, @__str__) ; 
+            TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " in source " + Functions.ItoA (  (int) ( OUTPUT_SINGLESCREEN_VIDEO_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
+            SENDCMD( __context__, TEMP_CMD) ; 
             }
         
         
@@ -396,12 +396,12 @@ object OUTPUT_MULTIVIEW_OnChange_40(object __EventInfo__)
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-        CrestronString @__str__;
-        @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+        CrestronString TEMP_CMD;
+        TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
         if (Functions.TestForTrue(ISVALIDRANGE( __context__, OUTPUT_MULTIVIEW[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue, (ushort)5)))
             {
-            @__str__ .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " multiview " + Functions.ItoA (  (int) ( OUTPUT_MULTIVIEW[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
-            SENDCMD( __context__, @__str__) ; 
+            TEMP_CMD .UpdateValue ( "s output " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " multiview " + Functions.ItoA (  (int) ( OUTPUT_MULTIVIEW[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
+            SENDCMD( __context__, TEMP_CMD) ; 
             }
         
         
@@ -422,14 +422,14 @@ object OUTPUT1_WINDOW_SOURCE_SELECT_OnChange_41(object __EventInfo__)
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-        CrestronString @__str__;
-        @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+        CrestronString TEMP_CMD;
+        TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
         if (Functions.TestForTrue(ISVALIDRANGE( __context__, OUTPUT1_WINDOW_SOURCE_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue, (ushort)4)))
             {
             // The window number comes from the array index and the source from the array value,
             // giving text such as "s output 1 window 2 in 3".
-            @__str__ .UpdateValue ( "s output 1 window " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " in " + Functions.ItoA (  (int) ( OUTPUT1_WINDOW_SOURCE_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
-            SENDCMD( __context__, @__str__) ; 
+            TEMP_CMD .UpdateValue ( "s output 1 window " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " in " + Functions.ItoA (  (int) ( OUTPUT1_WINDOW_SOURCE_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
+            SENDCMD( __context__, TEMP_CMD) ; 
             }
         
         
@@ -450,12 +450,12 @@ object OUTPUT2_WINDOW_SOURCE_SELECT_OnChange_42(object __EventInfo__)
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-        CrestronString @__str__;
-        @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+        CrestronString TEMP_CMD;
+        TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
         if (Functions.TestForTrue(ISVALIDRANGE( __context__, OUTPUT2_WINDOW_SOURCE_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue, (ushort)4)))
             {
-            @__str__ .UpdateValue ( "s output 2 window " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " in " + Functions.ItoA (  (int) ( OUTPUT2_WINDOW_SOURCE_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
-            SENDCMD( __context__, @__str__) ; 
+            TEMP_CMD .UpdateValue ( "s output 2 window " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " in " + Functions.ItoA (  (int) ( OUTPUT2_WINDOW_SOURCE_SELECT[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
+            SENDCMD( __context__, TEMP_CMD) ; 
             }
         
         
@@ -476,14 +476,14 @@ object OUTPUT1_WINDOW_BORDER_COLOR_OnChange_43(object __EventInfo__)
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-        CrestronString @__str__;
-        @__str__ = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
+        CrestronString TEMP_CMD;
+        TEMP_CMD = new CrestronString(CrestronStringEncoding.eEncodingANSI, 100, this);
         if (Functions.TestForTrue(ISVALIDRANGE( __context__, OUTPUT1_WINDOW_BORDER_COLOR[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue, (ushort)9)))
             {
             // The window index again comes from the signal array position, and the colour from its
             // value.
-            @__str__ .UpdateValue ( "s output 1 window " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " border color " + Functions.ItoA (  (int) ( OUTPUT1_WINDOW_BORDER_COLOR[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
-            SENDCMD( __context__, @__str__) ; 
+            TEMP_CMD .UpdateValue ( "s output 1 window " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__) ) ) + " border color " + Functions.ItoA (  (int) ( OUTPUT1_WINDOW_BORDER_COLOR[ Functions.GetLastModifiedArrayIndex(__SignalEventArg__) ] .UshortValue ) )  ) ;
+            SENDCMD( __context__, TEMP_CMD) ; 
             }
         
         
